@@ -406,5 +406,289 @@ namespace Reports
         {
             e.Value = Text48.TextFormat.Format(CheckExcelValue(sender, GST.MSIC6Percent));
         }
+
+        private void InitializeComponent()
+        {
+            this.GST = new GSTDataSource();
+            // 
+            // Page1
+            // 
+            this.Page1 = new StiPage();
+            this.Page1.Name = "Page1";
+            this.Page1_Watermark = new StiWatermark();
+            this.Page1.Watermark = this.Page1_Watermark;
+            this.DataGST = new StiDataBand();
+            this.DataGST.Name = "DataGST";
+            this.DataGST.DataSourceName = "GST";
+            this.Image1 = new StiImage();
+            this.Image1.Name = "Image1";
+            this.Image1.DataColumn = "GST.Page1";
+            this.Text1 = new StiText();
+            this.Text1.Name = "Text1";
+            this.Text1.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text1__GetValue);
+            this.Text2 = new StiText();
+            this.Text2.Name = "Text2";
+            this.Text2.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text2__GetValue);
+            this.Text3 = new StiText();
+            this.Text3.Name = "Text3";
+            this.Text3.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text3__GetValue);
+            this.Text4 = new StiText();
+            this.Text4.Name = "Text4";
+            this.Text4.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text4__GetValue);
+            this.Text5 = new StiText();
+            this.Text5.Name = "Text5";
+            this.Text5.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text5__GetValue);
+            this.Text12 = new StiText();
+            this.Text12.Name = "Text12";
+            this.Text12.TextFormat = new StiNumberFormat();
+            this.Text12.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text12__GetValue);
+            this.Text13 = new StiText();
+            this.Text13.Name = "Text13";
+            this.Text13.TextFormat = new StiNumberFormat();
+            this.Text13.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text13__GetValue);
+            this.DataGST.Components.AddRange(new StiComponent[] {
+                        this.Image1,
+                        this.Text1,
+                        this.Text2,
+                        this.Text3,
+                        this.Text4,
+                        this.Text5,
+                        this.Text12,
+                        this.Text13});
+            this.Page1.Components.Add(this.DataGST);
+            // 
+            // Page2
+            // 
+            this.Page2 = new StiPage();
+            this.Page2.Name = "Page2";
+            this.Page2_Watermark = new StiWatermark();
+            this.Page2.Watermark = this.Page2_Watermark;
+            this.DataGST2 = new StiDataBand();
+            this.DataGST2.Name = "DataGST2";
+            this.DataGST2.DataSourceName = "GST";
+            this.Image2 = new StiImage();
+            this.Image2.Name = "Image2";
+            this.Image2.DataColumn = "GST.Page2";
+            this.Text19 = new StiText();
+            this.Text19.Name = "Text19";
+            this.Text19.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text19__GetValue);
+            this.Text21 = new StiText();
+            this.Text21.Name = "Text21";
+            this.Text21.BeforePrint += new EventHandler(this.Text21_Conditions);
+            this.Text21.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text21__GetValue);
+            this.Text24 = new StiText();
+            this.Text24.Name = "Text24";
+            this.Text24.BeforePrint += new EventHandler(this.Text24_Conditions);
+            this.Text24.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text24__GetValue);
+            this.Text25 = new StiText();
+            this.Text25.Name = "Text25";
+            this.Text25.TextFormat = new StiNumberFormat();
+            this.Text25.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text25__GetValue);
+            this.Text26 = new StiText();
+            this.Text26.Name = "Text26";
+            this.Text26.TextFormat = new StiNumberFormat();
+            this.Text26.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text26__GetValue);
+            this.Text27 = new StiText();
+            this.Text27.Name = "Text27";
+            this.Text27.TextFormat = new StiNumberFormat();
+            this.Text27.BeforePrint += new EventHandler(this.Text27_Conditions);
+            this.Text27.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text27__GetValue);
+            this.Text28 = new StiText();
+            this.Text28.Name = "Text28";
+            this.Text28.TextFormat = new StiNumberFormat();
+            this.Text28.BeforePrint += new EventHandler(this.Text28_Conditions);
+            this.Text28.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text28__GetValue);
+            this.Text29 = new StiText();
+            this.Text29.Name = "Text29";
+            this.Text29.TextFormat = new StiNumberFormat();
+            this.Text29.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text29__GetValue);
+            this.Text30 = new StiText();
+            this.Text30.Name = "Text30";
+            this.Text30.TextFormat = new StiNumberFormat();
+            this.Text30.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text30__GetValue);
+            this.Text31 = new StiText();
+            this.Text31.Name = "Text31";
+            this.Text31.TextFormat = new StiNumberFormat();
+            this.Text31.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text31__GetValue);
+            this.Text32 = new StiText();
+            this.Text32.Name = "Text32";
+            this.Text32.TextFormat = new StiNumberFormat();
+            this.Text32.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text32__GetValue);
+            this.Text33 = new StiText();
+            this.Text33.Name = "Text33";
+            this.Text33.TextFormat = new StiNumberFormat();
+            this.Text33.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text33__GetValue);
+            this.Text18 = new StiText();
+            this.Text18.Name = "Text18";
+            this.Text18.TextFormat = new StiNumberFormat();
+            this.Text18.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text18__GetValue);
+            this.Text15 = new StiText();
+            this.Text15.Name = "Text15";
+            this.Text15.TextFormat = new StiNumberFormat();
+            this.Text15.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text15__GetValue);
+            this.Text16 = new StiText();
+            this.Text16.Name = "Text16";
+            this.Text16.TextFormat = new StiNumberFormat();
+            this.Text16.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text16__GetValue);
+            this.Text17 = new StiText();
+            this.Text17.Name = "Text17";
+            this.Text17.TextFormat = new StiNumberFormat();
+            this.Text17.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text17__GetValue);
+            this.DataGST2.Components.AddRange(new StiComponent[] {
+                        this.Image2,
+                        this.Text19,
+                        this.Text21,
+                        this.Text24,
+                        this.Text25,
+                        this.Text26,
+                        this.Text27,
+                        this.Text28,
+                        this.Text29,
+                        this.Text30,
+                        this.Text31,
+                        this.Text32,
+                        this.Text33,
+                        this.Text18,
+                        this.Text15,
+                        this.Text16,
+                        this.Text17});
+            this.Page2.Components.Add(this.DataGST2);
+            // 
+            // Page3
+            // 
+            this.Page3 = new StiPage();
+            this.Page3.Name = "Page3";
+            this.Page3_Watermark = new StiWatermark();
+            this.Page3.Watermark = this.Page3_Watermark;
+            this.DataGST3 = new StiDataBand();
+            this.DataGST3.Name = "DataGST3";
+            this.DataGST3.DataSourceName = "GST";
+            this.Image3 = new StiImage();
+            this.Image3.Name = "Image3";
+            this.Image3.DataColumn = "GST.Page3";
+            this.Text6 = new StiText();
+            this.Text6.Name = "Text6";
+            this.Text6.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text6__GetValue);
+            this.Text7 = new StiText();
+            this.Text7.Name = "Text7";
+            this.Text7.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text7__GetValue);
+            this.Text8 = new StiText();
+            this.Text8.Name = "Text8";
+            this.Text8.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text8__GetValue);
+            this.Text9 = new StiText();
+            this.Text9.Name = "Text9";
+            this.Text9.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text9__GetValue);
+            this.Text10 = new StiText();
+            this.Text10.Name = "Text10";
+            this.Text10.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text10__GetValue);
+            this.Text11 = new StiText();
+            this.Text11.Name = "Text11";
+            this.Text11.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text11__GetValue);
+            this.Text14 = new StiText();
+            this.Text14.Name = "Text14";
+            this.Text14.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text14__GetValue);
+            this.Text20 = new StiText();
+            this.Text20.Name = "Text20";
+            this.Text20.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text20__GetValue);
+            this.Text22 = new StiText();
+            this.Text22.Name = "Text22";
+            this.Text22.TextFormat = new StiNumberFormat();
+            this.Text22.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text22__GetValue);
+            this.Text23 = new StiText();
+            this.Text23.Name = "Text23";
+            this.Text23.TextFormat = new StiNumberFormat();
+            this.Text23.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text23__GetValue);
+            this.Text34 = new StiText();
+            this.Text34.Name = "Text34";
+            this.Text34.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text34__GetValue);
+            this.Text35 = new StiText();
+            this.Text35.Name = "Text35";
+            this.Text35.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text35__GetValue);
+            this.Text36 = new StiText();
+            this.Text36.Name = "Text36";
+            this.Text36.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text36__GetValue);
+            this.Text37 = new StiText();
+            this.Text37.Name = "Text37";
+            this.Text37.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text37__GetValue);
+            this.Text38 = new StiText();
+            this.Text38.Name = "Text38";
+            this.Text38.TextFormat = new StiNumberFormat();
+            this.Text38.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text38__GetValue);
+            this.Text39 = new StiText();
+            this.Text39.Name = "Text39";
+            this.Text39.TextFormat = new StiNumberFormat();
+            this.Text39.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text39__GetValue);
+            this.Text40 = new StiText();
+            this.Text40.Name = "Text40";
+            this.Text40.TextFormat = new StiNumberFormat();
+            this.Text40.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text40__GetValue);
+            this.Text41 = new StiText();
+            this.Text41.Name = "Text41";
+            this.Text41.TextFormat = new StiNumberFormat();
+            this.Text41.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text41__GetValue);
+            this.Text42 = new StiText();
+            this.Text42.Name = "Text42";
+            this.Text42.TextFormat = new StiNumberFormat();
+            this.Text42.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text42__GetValue);
+            this.Text43 = new StiText();
+            this.Text43.Name = "Text43";
+            this.Text43.TextFormat = new StiNumberFormat();
+            this.Text43.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text43__GetValue);
+            this.Text44 = new StiText();
+            this.Text44.Name = "Text44";
+            this.Text44.TextFormat = new StiNumberFormat();
+            this.Text44.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text44__GetValue);
+            this.Text45 = new StiText();
+            this.Text45.Name = "Text45";
+            this.Text45.TextFormat = new StiNumberFormat();
+            this.Text45.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text45__GetValue);
+            this.Text46 = new StiText();
+            this.Text46.Name = "Text46";
+            this.Text46.TextFormat = new StiNumberFormat();
+            this.Text46.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text46__GetValue);
+            this.Text47 = new StiText();
+            this.Text47.Name = "Text47";
+            this.Text47.TextFormat = new StiNumberFormat();
+            this.Text47.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text47__GetValue);
+            this.Text48 = new StiText();
+            this.Text48.Name = "Text48";
+            this.Text48.TextFormat = new StiNumberFormat();
+            this.Text48.GetValue += new Stimulsoft.Report.Events.StiGetValueEventHandler(this.Text48__GetValue);
+            this.DataGST3.Components.AddRange(new StiComponent[] {
+                        this.Image3,
+                        this.Text6,
+                        this.Text7,
+                        this.Text8,
+                        this.Text9,
+                        this.Text10,
+                        this.Text11,
+                        this.Text14,
+                        this.Text20,
+                        this.Text22,
+                        this.Text23,
+                        this.Text34,
+                        this.Text35,
+                        this.Text36,
+                        this.Text37,
+                        this.Text38,
+                        this.Text39,
+                        this.Text40,
+                        this.Text41,
+                        this.Text42,
+                        this.Text43,
+                        this.Text44,
+                        this.Text45,
+                        this.Text46,
+                        this.Text47,
+                        this.Text48});
+            this.Page3.Components.Add(this.DataGST3);
+            this.Report_PrinterSettings = new Stimulsoft.Report.Print.StiPrinterSettings();
+            this.PrinterSettings = this.Report_PrinterSettings;
+            this.Pages.AddRange(new StiPage[] {
+                        this.Page1,
+                        this.Page2,
+                        this.Page3});
+            this.DataSources.Add(this.GST);
+        }
     }
 }
