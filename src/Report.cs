@@ -131,7 +131,7 @@ namespace Reports
 
         private void Text21_Conditions(object sender, EventArgs e)
         {
-            if ((decimal)StiReport.ChangeType(GST.Amount7, typeof(decimal), true) > 0 || !(bool)StiReport.ChangeType(GST.IsCarryForwardRefundGST, typeof(bool), true))
+            if (GST.Amount7 > 0 || !GST.IsCarryForwardRefundGST)
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -151,7 +151,7 @@ namespace Reports
 
         private void Text24_Conditions(object sender, EventArgs e)
         {
-            if ((decimal)StiReport.ChangeType(GST.Amount7, typeof(decimal), true) > 0 || (bool)StiReport.ChangeType(GST.IsCarryForwardRefundGST, typeof(bool), true))
+            if (GST.Amount7 > 0 || GST.IsCarryForwardRefundGST)
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -181,7 +181,7 @@ namespace Reports
         private void Text27_Conditions(object sender, EventArgs e)
         {
             // Amount7 is hidden whenever Amount8 is above zero.
-            if ((decimal)StiReport.ChangeType(GST.Amount8, typeof(decimal), true) > 0)
+            if (GST.Amount8 > 0)
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -204,7 +204,7 @@ namespace Reports
             // also hides it when Amount7 is above zero. It stays visible only when Amount7 is zero
             // or less and the two are not both zero. For example, Amount7 = 0 and Amount8 = 120
             // shows it, and Amount7 = -5 and Amount8 = 0 shows it too.
-            if ((decimal)StiReport.ChangeType(GST.Amount8, typeof(decimal), true) == 0 && (decimal)StiReport.ChangeType(GST.Amount7, typeof(decimal), true) == 0)
+            if (GST.Amount8 == 0 && GST.Amount7 == 0)
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
@@ -213,7 +213,7 @@ namespace Reports
                 ((IStiBorder)sender).Border.Side = StiBorderSides.None;
                 ((StiComponent)sender).Enabled = false;
             }
-            else if ((decimal)StiReport.ChangeType(GST.Amount7, typeof(decimal), true) > 0)
+            else if (GST.Amount7 > 0)
             {
                 ((IStiTextBrush)sender).TextBrush = new StiSolidBrush(System.Drawing.Color.Red);
                 ((IStiBrush)sender).Brush = new StiSolidBrush(System.Drawing.Color.Transparent);
